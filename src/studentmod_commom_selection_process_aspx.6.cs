@@ -689,6 +689,183 @@ namespace ASP {
             @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control117);
             return @__ctrl;
         }
+        public void __DataBinding__control117(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(Eval("AdmLedgerId"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control115(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            "));
+            __parser.AddParsedSubObject(this.__BuildControl__control116());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            "));
+            __parser.AddParsedSubObject(this.__BuildControl__control117());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                        "));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control114() {
+            System.Web.UI.WebControls.TemplateField __ctrl;
+            __ctrl = new System.Web.UI.WebControls.TemplateField();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control115), null);
+            __ctrl.HeaderText = "Ledger";
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(12)), ((int)(166)), ((int)(202)));
+            __ctrl.ItemStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Left;
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.TextBox __BuildControl__control120() {
+            System.Web.UI.WebControls.TextBox __ctrl;
+            __ctrl = new System.Web.UI.WebControls.TextBox();
+            __ctrl.TemplateControl = this;
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            __ctrl.ID = "txtAdmLedgeAmt";
+            __ctrl.CssClass = "  textbox txtheight";
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(80D, System.Web.UI.WebControls.UnitType.Pixel);
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "text-align: right;");
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("onchange", "return checktotalamount();");
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control120);
+            return __ctrl;
+        }
+        
+        public void __DataBinding__control120(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.TextBox target = ((System.Web.UI.WebControls.TextBox)(sender));
+            System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(this.Eval("AdmAmount"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control119(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            "));
+            __parser.AddParsedSubObject(this.__BuildControl__control120());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                        "));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control118() {
+            System.Web.UI.WebControls.TemplateField __ctrl;
+            __ctrl = new System.Web.UI.WebControls.TemplateField();
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control119), null);
+            __ctrl.HeaderText = "Amount";
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(12)), ((int)(166)), ((int)(202)));
+            __ctrl.ItemStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Right;
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private void __BuildControl__control113(System.Web.UI.WebControls.DataControlFieldCollection __ctrl) {
+            __ctrl.Add(this.__BuildControl__control114());
+            __ctrl.Add(this.__BuildControl__control118());
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.GridView __BuildControlgridAdmLedge() {
+            System.Web.UI.WebControls.GridView __ctrl;
+            this.gridAdmLedge = __ctrl = new System.Web.UI.WebControls.GridView();
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            __ctrl.ID = "gridAdmLedge";
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(460D, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.AutoGenerateColumns = false;
+            __ctrl.GridLines = System.Web.UI.WebControls.GridLines.Both;
+            this.__BuildControl__control113(__ctrl.Columns);
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.CheckBox __BuildControlcbAdmLedgeFee() {
+            System.Web.UI.WebControls.CheckBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CheckBox();
+            this.cbAdmLedgeFee = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "cbAdmLedgeFee";
+            @__ctrl.Text = "Ledger Fee";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Button __BuildControlbtnfeesave() {
+            System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Button();
+            this.btnfeesave = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "btnfeesave";
+            @__ctrl.Text = "Save";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.DropDownList __BuildControlddlAdmLedge1() {
+            System.Web.UI.WebControls.DropDownList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.DropDownList();
+            this.ddlAdmLedge1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ddlAdmLedge1";
+            @__ctrl.CssClass = "textbox1 ddlheight";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxtAdmledge1Amt() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.txtAdmledge1Amt = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "txtAdmledge1Amt";
+            @__ctrl.CssClass = "textbox txtheight";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private AjaxControlToolkit.FilteredTextBoxExtender __BuildControlFilteredtxtAdmledge1Amt() {
+            AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
+            @__ctrl = new AjaxControlToolkit.FilteredTextBoxExtender();
+            this.FilteredtxtAdmledge1Amt = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "FilteredtxtAdmledge1Amt";
+            @__ctrl.TargetControlID = "txtAdmledge1Amt";
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers;
+            @__ctrl.ValidChars = ".";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.DropDownList __BuildControlddlAdmLedge2() {
+            System.Web.UI.WebControls.DropDownList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.DropDownList();
+            this.ddlAdmLedge2 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ddlAdmLedge2";
+            @__ctrl.CssClass = "textbox1 ddlheight";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.TextBox __BuildControltxtAdmledge2Amt() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            this.txtAdmledge2Amt = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "txtAdmledge2Amt";
+            @__ctrl.CssClass = "textbox txtheight";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private AjaxControlToolkit.FilteredTextBoxExtender __BuildControlFilteredtxtAdmledge2Amt() {
+            AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
+            @__ctrl = new AjaxControlToolkit.FilteredTextBoxExtender();
+            this.FilteredtxtAdmledge2Amt = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "FilteredtxtAdmledge2Amt";
+            @__ctrl.TargetControlID = "txtAdmledge2Amt";
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers;
+            @__ctrl.ValidChars = ".";
+            return @__ctrl;
+        }
         #pragma warning restore 1591
     }
 }

@@ -1,7 +1,25 @@
 namespace ASP {
     
-    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class studentmod_commom_selection_process_aspx : global::Commom_Selection_Process, System.Web.IHttpHandler {
+        
+        private static bool @__initialized;
+        
+        private static object @__stringResource;
+        
+        private static object @__fileDependencies;
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public studentmod_commom_selection_process_aspx() {
+            string[] dependencies;
+            ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/studentmod/Commom_Selection_Process.aspx";
+            if ((global::ASP.studentmod_commom_selection_process_aspx.@__initialized == false)) {
+                global::ASP.studentmod_commom_selection_process_aspx.@__stringResource = this.ReadStringResource();
+                dependencies = new string[1];
+                dependencies[0] = "~/studentmod/StudentSubSiteMaster.master";
+                global::ASP.studentmod_commom_selection_process_aspx.@__fileDependencies = this.GetWrappedFileDependencies(dependencies);
+                global::ASP.studentmod_commom_selection_process_aspx.@__initialized = true;
+            }
+        }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlDiv2() {
@@ -88,6 +106,22 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControlContent1(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(0, 12250, true));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.HiddenField __BuildControlstudhandler() {
+            System.Web.UI.WebControls.HiddenField @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.HiddenField();
+            this.studhandler = @__ctrl;
+            @__ctrl.ID = "studhandler";
+            @__ctrl.Value = System.Convert.ToString(System.Web.Compilation.AppSettingsExpressionBuilder.GetAppSetting("studhandler", typeof(System.Web.UI.WebControls.HiddenField), "Value"), System.Globalization.CultureInfo.CurrentCulture);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlContent2(System.Web.UI.Control @__ctrl) {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(this.__BuildControlpaneltemp());
@@ -105,6 +139,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(this.__BuildControlDiv2());
             @__parser.AddParsedSubObject(this.__BuildControlPrintcontrol());
             @__parser.AddParsedSubObject(this.__BuildControlcontentDiv());
+            @__parser.AddParsedSubObject(this.__BuildControlstudhandler());
             __ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.__RenderContent2));
         }
         

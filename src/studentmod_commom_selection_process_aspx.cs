@@ -4,7 +4,6 @@ namespace ASP {
     /// <summary>
     /// studentmod_commom_selection_process_aspx 的不可更改分部类。
     /// </summary>
-    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class studentmod_commom_selection_process_aspx : global::Commom_Selection_Process, System.Web.IHttpHandler {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -3,7 +3,6 @@ namespace ASP {
     using System.Web;
     using System.Web.Caching;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.UI;
@@ -14,7 +13,6 @@ namespace ASP {
     using System.Resources;
     
     
-    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class studentmod_commom_selection_process_aspx : global::Commom_Selection_Process, System.Web.IHttpHandler {
         
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -498,6 +496,31 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Image __BuildControlimgAlert() {
+            System.Web.UI.WebControls.Image @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Image();
+            this.imgAlert = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "imgAlert";
+            @__ctrl.ImageUrl = "~/Info-48x48.png";
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(20, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Visible = false;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.Label __BuildControllblAlertMsg() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.lblAlertMsg = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lblAlertMsg";
+            @__ctrl.ForeColor = System.Drawing.Color.Red;
+            @__ctrl.Font.Bold = true;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control49() {
             System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
@@ -506,6 +529,10 @@ namespace ASP {
             System.Web.UI.WebControls.Button @__ctrl1;
             @__ctrl1 = this.__BuildControlButton1();
             @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
+            @__parser.AddParsedSubObject(this.__BuildControlimgAlert());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
+            @__parser.AddParsedSubObject(this.__BuildControllblAlertMsg());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
             return @__ctrl;
         }
