@@ -3,11 +3,6 @@ using System.Web.UI.WebControls;
 
 public partial class Commom_Selection_Process
 {
-    protected void TabContainer1_ActiveTabChanged(object sender, EventArgs e)
-    {
-        throw new NotImplementedException();
-    }
-
     protected void ddl_collegename_SelectedIndexchange(object sender, EventArgs e)
     {
         throw new NotImplementedException();
@@ -113,8 +108,4 @@ public partial class Commom_Selection_Process
         throw new NotImplementedException();
     }
 
-    protected void Button1_Click(object sender, EventArgs e)
-    {
-        throw new NotImplementedException();
-    }
 }

@@ -98,10 +98,7 @@ namespace Selection.Tests
 
         public void Dispose()
         {
-            foreach (int pid in pids)
-            {
-                try { Process.GetProcessById(pid).Kill(); } catch (ArgumentException) { }
-            }
+            Process.Start("kill", string.Join(" ", pids)).WaitForExit();
         }
 
         private static string FindRoot()
