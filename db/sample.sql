@@ -37,3 +37,4 @@ INSERT INTO fee_allot VALUES ('A006', 1, 15000, 0, 15000, 0), ('A006', 2, 2000, 
 INSERT INTO hostel VALUES (1, 'Boys Hostel'), (2, 'Girls Hostel');
 INSERT INTO room VALUES (1, 1, 'B-101'), (2, 1, 'B-102'), (3, 2, 'G-101');
 INSERT INTO boarding_point VALUES ('Central Bus Stand'), ('Railway Station'), ('Market Square');
+INSERT INTO concession VALUES (7, 10), (7, 1000);

@@ -49,3 +49,5 @@ CREATE TABLE boarding_point (point_name TEXT COLLATE NOCASE PRIMARY KEY);
 CREATE TABLE StdPhoto (app_no TEXT COLLATE NOCASE PRIMARY KEY, photo BLOB);
 -- What the SMS gateway's stand-in sent.
 CREATE TABLE sms_sent (mobile TEXT, message TEXT, sent_at TEXT);
+-- The concessions a community may be given (an amount or a percentage, as the seat popup chooses).
+CREATE TABLE concession (community INTEGER, amount REAL);
