@@ -8,6 +8,252 @@ namespace ASP {
         
         private static object @__fileDependencies;
         
+        protected global::AjaxControlToolkit.TabPanel tabpanel4;
+        
+        protected global::System.Web.UI.WebControls.Label lbl_college;
+        
+        protected global::System.Web.UI.WebControls.Label Label2;
+        
+        protected global::System.Web.UI.WebControls.Label Label65;
+        
+        protected global::System.Web.UI.WebControls.Label Label4;
+        
+        protected global::System.Web.UI.WebControls.Label Label3;
+        
+        protected global::System.Web.UI.WebControls.Label Label5;
+        
+        protected global::System.Web.UI.WebControls.Label Label59;
+        
+        protected global::System.Web.UI.WebControls.Label Label60;
+        
+        protected global::System.Web.UI.WebControls.Label lbl_religion;
+        
+        protected global::System.Web.UI.HtmlControls.HtmlTable firsttable;
+        
+        protected global::System.Web.UI.WebControls.TextBox txt_curdate;
+        
+        protected global::AjaxControlToolkit.CalendarExtender CalendarExtender1;
+        
+        protected global::AjaxControlToolkit.CalendarExtender CalendarExtender2;
+        
+        protected global::System.Web.UI.WebControls.Panel Panel5;
+        
+        protected global::System.Web.UI.WebControls.Label Label17;
+        
+        protected global::System.Web.UI.WebControls.Button Button5;
+        
+        protected global::System.Web.UI.WebControls.Panel Panel7;
+        
+        protected global::System.Web.UI.WebControls.Panel Panel8;
+        
+        protected global::System.Web.UI.WebControls.Panel panelsubject;
+        
+        protected global::System.Web.UI.WebControls.Panel pnlBoardUniv;
+        
+        protected global::System.Web.UI.WebControls.Panel pnlAttempt;
+        
+        protected global::AjaxControlToolkit.PopupControlExtender PopupControlExtender7;
+        
+        protected global::AjaxControlToolkit.PopupControlExtender PopupControlExtender8;
+        
+        protected global::AjaxControlToolkit.PopupControlExtender PopupControlExtender1;
+        
+        protected global::AjaxControlToolkit.PopupControlExtender pceBoardUniv;
+        
+        protected global::AjaxControlToolkit.PopupControlExtender pceAttempt;
+        
+        protected global::System.Web.UI.UpdatePanel UpdatePanel7;
+        
+        protected global::System.Web.UI.UpdatePanel UpdatePanel8;
+        
+        protected global::System.Web.UI.WebControls.Label lbl_comm;
+        
+        protected global::System.Web.UI.WebControls.Label lbl_org_sem;
+        
+        protected global::System.Web.UI.WebControls.Label Label15;
+        
+        protected global::System.Web.UI.WebControls.Label Label16;
+        
+        protected global::System.Web.UI.WebControls.Label Label8;
+        
+        protected global::System.Web.UI.WebControls.Label Label9;
+        
+        protected global::System.Web.UI.WebControls.Label lbl_searchstudname;
+        
+        protected global::System.Web.UI.HtmlControls.HtmlGenericControl pnl2;
+        
+        protected global::System.Web.UI.WebControls.Button btnSendSmsPop;
+        
+        protected global::System.Web.UI.WebControls.Button btnClosePop;
+        
+        protected global::System.Web.UI.WebControls.Button popupbtn;
+        
+        protected global::System.Web.UI.WebControls.Button Button7;
+        
+        protected global::System.Web.UI.WebControls.Button Button8;
+        
+        protected global::System.Web.UI.HtmlControls.HtmlGenericControl errorspan;
+        
+        protected global::System.Web.UI.WebControls.Label Label10;
+        
+        protected global::System.Web.UI.WebControls.Label Label6;
+        
+        protected global::System.Web.UI.WebControls.Label Label13;
+        
+        protected global::System.Web.UI.WebControls.Label Label11;
+        
+        protected global::System.Web.UI.WebControls.Label Label12;
+        
+        protected global::AjaxControlToolkit.CalendarExtender CalendarExtender4;
+        
+        protected global::AjaxControlToolkit.CalendarExtender CalendarExtender3;
+        
+        protected global::AjaxControlToolkit.FilteredTextBoxExtender ftTxt;
+        
+        protected global::System.Web.UI.WebControls.Panel panel3;
+        
+        protected global::System.Web.UI.WebControls.Panel panel6;
+        
+        protected global::System.Web.UI.WebControls.Button Button10;
+        
+        protected global::System.Web.UI.WebControls.Button btnadd;
+        
+        protected global::System.Web.UI.WebControls.Button btnminus;
+        
+        protected global::System.Web.UI.WebControls.Button Button11;
+        
+        protected global::System.Web.UI.WebControls.Button btnadd1;
+        
+        protected global::System.Web.UI.WebControls.Button btnexit1;
+        
+        protected global::System.Web.UI.WebControls.Button Button12;
+        
+        protected global::System.Web.UI.WebControls.Button Button13;
+        
+        protected global::System.Web.UI.WebControls.Button Button14;
+        
+        protected global::System.Web.UI.WebControls.Button Button15;
+        
+        protected global::System.Web.UI.WebControls.Button Button16;
+        
+        protected global::System.Web.UI.WebControls.Button Button17;
+        
+        protected global::System.Web.UI.WebControls.Label Label7;
+        
+        protected global::System.Web.UI.WebControls.Label Label62;
+        
+        protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender5;
+        
+        protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender1;
+        
+        protected global::AjaxControlToolkit.CalendarExtender CalendarExtender5;
+        
+        protected global::AjaxControlToolkit.CalendarExtender CalendarExtender6;
+        
+        protected global::System.Web.UI.WebControls.CheckBox cb_IncDayscMess;
+        
+        protected global::AjaxControlToolkit.FilteredTextBoxExtender feCouns;
+        
+        protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender4;
+        
+        protected global::System.Web.UI.WebControls.LinkButton linkbtn;
+        
+        protected global::System.Web.UI.WebControls.LinkButton lbRcpt;
+        
+        protected global::System.Web.UI.WebControls.Button btnUpdateInformation;
+        
+        protected global::AjaxControlToolkit.AutoCompleteExtender AutoCompleteExtender3;
+        
+        protected global::System.Web.UI.WebControls.Button btn_photoupload;
+        
+        protected global::System.Web.UI.WebControls.Button btn_uploadclose;
+        
+        protected global::System.Web.UI.WebControls.Button btnUpdDegDet;
+        
+        protected global::System.Web.UI.WebControls.Button btnFeeUpdate;
+        
+        protected global::System.Web.UI.HtmlControls.HtmlGenericControl Div18;
+        
+        protected global::System.Web.UI.WebControls.Label lblallot;
+        
+        protected global::System.Web.UI.WebControls.Label lblconse;
+        
+        protected global::System.Web.UI.WebControls.Label lbltot;
+        
+        protected global::System.Web.UI.WebControls.Panel panelsubpopup;
+        
+        protected global::System.Web.UI.WebControls.Button btncancelreport;
+        
+        protected global::System.Web.UI.WebControls.Button btn_errorclose;
+        
+        protected global::System.Web.UI.WebControls.Button btn_popclose;
+        
+        protected global::System.Web.UI.WebControls.Label lblreporterror;
+        
+        protected global::System.Web.UI.WebControls.Label lbl_alert;
+        
+        protected global::System.Web.UI.WebControls.Label Label18;
+        
+        protected global::System.Web.UI.WebControls.Label lblcons;
+        
+        protected global::System.Web.UI.WebControls.Label lblColChangeDeg;
+        
+        protected global::System.Web.UI.WebControls.Label lblBatChangeDeg;
+        
+        protected global::System.Web.UI.WebControls.Label lblEdulevChangeDeg;
+        
+        protected global::System.Web.UI.WebControls.Label lblDegChangeDeg;
+        
+        protected global::System.Web.UI.WebControls.Label lblDeptChangeDeg;
+        
+        protected global::System.Web.UI.WebControls.Label lblnew1;
+        
+        protected global::System.Web.UI.WebControls.Label lblnew2;
+        
+        protected global::System.Web.UI.WebControls.Button btn_pdf;
+        
+        protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender56;
+        
+        protected global::AjaxControlToolkit.AutoCompleteExtender acext_name;
+        
+        protected global::AjaxControlToolkit.AutoCompleteExtender AutoCompleteExtender2;
+        
+        protected global::AjaxControlToolkit.AutoCompleteExtender AutoCompleteExtender1;
+        
+        protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender3;
+        
+        protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender02;
+        
+        protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender2;
+        
+        protected global::System.Web.UI.WebControls.Label lbl_searchappno;
+        
+        protected global::System.Web.UI.WebControls.Label Label66;
+        
+        protected global::System.Web.UI.WebControls.Label Label68;
+        
+        protected global::System.Web.UI.WebControls.Label lblnew;
+        
+        protected global::System.Web.UI.WebControls.LinkButton linksetting;
+        
+        protected global::System.Web.UI.HtmlControls.HtmlTable Table1;
+        
+        protected global::System.Web.UI.WebControls.CheckBox cbAdmLedgeFee;
+        
+        protected global::System.Web.UI.WebControls.Button btnfeesave;
+        
+        protected global::System.Web.UI.WebControls.DropDownList ddlAdmLedge1;
+        
+        protected global::System.Web.UI.WebControls.TextBox txtAdmledge1Amt;
+        
+        protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredtxtAdmledge1Amt;
+        
+        protected global::System.Web.UI.WebControls.DropDownList ddlAdmLedge2;
+        
+        protected global::System.Web.UI.WebControls.TextBox txtAdmledge2Amt;
+        
+        protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredtxtAdmledge2Amt;
+        
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public studentmod_commom_selection_process_aspx() {
             string[] dependencies;
