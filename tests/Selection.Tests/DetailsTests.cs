@@ -53,7 +53,7 @@ namespace Selection.Tests
             Assert.Equal("ADM005", Value(page, "txt_AdmissionNo"));
             Assert.Equal("17000", page.Text("lbltotamt"));
             page.Click("Button6");
-            Assert.Contains("w.print()", page.Html);
+            Assert.Contains("PrintDiv();", page.Html);
             Assert.Matches("id=\"ctl00_MainContent_contentDiv\"[^>]*>.*Elan", Regex.Replace(page.Html, "\\s+", " "));
             Assert.Equal("", host.ErrorLog);
         }
