@@ -214,6 +214,8 @@ namespace FarPoint.Web.Spread
             if (sheet != null && !sheet.GridLineColor.IsEmpty)
                 writer.AddAttribute(HtmlTextWriterAttribute.Bordercolor, ColorTranslator.ToHtml(sheet.GridLineColor));
             writer.AddStyleAttribute("border-collapse", "collapse");
+            // The grid is placed relative to its spot, so a "top" in its style moves it.
+            writer.AddStyleAttribute(HtmlTextWriterStyle.Position, "relative");
         }
 
         protected override void Render(HtmlTextWriter writer)
