@@ -72,7 +72,7 @@ namespace Selection.Tests
         [InlineData("5", "Waiting for-Admitted", "ShortList|Unpaid|Applied")]
         public void StudhandlerSettingChoosesTheTabs(string mode, string shown, string hidden)
         {
-            using (PageHost site = PageHost.WithStudhandler(mode))
+            using (PageHost site = new PageHost(mode))
             {
                 string html = site.Open().Html;
                 foreach (string header in shown.Split('|')) Assert.Contains(">" + header + "<", html);

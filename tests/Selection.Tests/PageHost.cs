@@ -20,27 +20,17 @@ namespace Selection.Tests
     public class PageHost : IDisposable
     {
         public static readonly string Root = FindRoot();
-        public string Site;
-        public string Url;
-        private List<int> pids;
+        public readonly string Site = Path.Combine(Path.GetTempPath(), "selection-site-" + Guid.NewGuid().ToString("N"));
+        public readonly string Url;
+        private readonly List<int> pids = new List<int>();
 
-        public PageHost()
+        public PageHost() : this("")
         {
-            Start("");
         }
 
         /// <summary>A host whose site has the given studhandler (tab mode) setting.</summary>
-        public static PageHost WithStudhandler(string studhandler)
+        internal PageHost(string studhandler)
         {
-            PageHost host = (PageHost)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(PageHost));
-            host.Start(studhandler);
-            return host;
-        }
-
-        private void Start(string studhandler)
-        {
-            Site = Path.Combine(Path.GetTempPath(), "selection-site-" + Guid.NewGuid().ToString("N"));
-            pids = new List<int>();
             CopyDirectory(Path.Combine(Root, "web"), Site);
             string config = Path.Combine(Site, "web.config");
             File.WriteAllText(config, File.ReadAllText(config).Replace("key=\"studhandler\" value=\"\"", "key=\"studhandler\" value=\"" + studhandler + "\""));
