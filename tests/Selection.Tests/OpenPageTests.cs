@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace Selection.Tests
@@ -31,39 +32,22 @@ namespace Selection.Tests
         }
 
         [Theory]
-        [InlineData("T999", "You have entered invalid application no")]
-        [InlineData("T005", null)]
-        [InlineData("T006", "Return fee issued to the selected candidates")]
-        public void ApplicationNumberIsChecked(string appNo, string message)
+        [InlineData("T999", "lblAlertMsg", "You have entered invalid application no")]
+        [InlineData("T003", "lblAlertMsg", "Student given the decision already")]
+        [InlineData("T006", "lblreturnfee", "Return fee issued to the selected candidates")]
+        [InlineData("T005", "lblAlertMsg", "")]
+        public void ApplicationNumberIsChecked(string appNo, string label, string message)
         {
             host.Execute("INSERT INTO registration (app_no, selproceesed) VALUES ('T003', '1');");
             PageClient page = host.Open();
             page.Post(new Dictionary<string, string> { { page.Name("txt_searchappno"), appNo } });
-            if (appNo == "T999")
-            {
-                Assert.Contains(message, page.Text("lblAlertMsg"));
-                Assert.True(page.Shows("imgAlert"));
-                Assert.Contains("disabled", Regex(page.Html, "Button1"));
-            }
-            else if (appNo == "T006")
-            {
-                Assert.Equal(message, page.Text("lblreturnfee"));
-            }
-            else
-            {
-                // A candidate already in the selection process opens on its stage's tab.
-                Assert.Contains("T005", page.Html);
-                Assert.False(page.Shows("imgAlert"));
-            }
-            page = host.Open();
-            page.Post(new Dictionary<string, string> { { page.Name("txt_searchappno"), "T003" } });
-            Assert.Equal("Student given the decision already", page.Text("lblAlertMsg"));
+            Assert.Equal(message, page.Text(label));
+            bool alert = label == "lblAlertMsg" && message != "";
+            Assert.Equal(alert, page.Shows("imgAlert"));
+            Assert.Equal(alert, Regex.Match(page.Html, "<input[^>]*Button1\"[^>]*>").Value.Contains("disabled"));
+            // A candidate already in the selection process is listed on its stage's tab.
+            Assert.Equal(appNo == "T005", page.Html.Contains(">T005<"));
             Assert.Equal("", host.ErrorLog);
-        }
-
-        private static string Regex(string html, string id)
-        {
-            return System.Text.RegularExpressions.Regex.Match(html, "<input[^>]*" + id + "\"[^>]*>").Value;
         }
 
         [Theory]
