@@ -13,30 +13,29 @@ namespace AjaxControlToolkit
     [System.Flags]
     public enum FilterTypes { Custom = 1, Numbers = 2, UppercaseLetters = 4, LowercaseLetters = 8 }
 
-    // Date picking happens in the browser; a typed date posts back as it is.
+    // The extenders' behaviour is the few lines of script some of them render, not a client script component.
     [TargetControlType(typeof(Control))]
-    public class CalendarExtender : ExtenderControl
+    public abstract class ToolkitExtender : ExtenderControl
+    {
+        protected override IEnumerable<ScriptDescriptor> GetScriptDescriptors(Control targetControl) { return new ScriptDescriptor[0]; }
+        protected override IEnumerable<ScriptReference> GetScriptReferences() { return new ScriptReference[0]; }
+    }
+
+    // Date picking happens in the browser; a typed date posts back as it is.
+    public class CalendarExtender : ToolkitExtender
     {
         public string Format { get; set; }
         public CalendarPosition PopupPosition { get; set; }
-
-        protected override IEnumerable<ScriptDescriptor> GetScriptDescriptors(Control targetControl) { return new ScriptDescriptor[0]; }
-        protected override IEnumerable<ScriptReference> GetScriptReferences() { return new ScriptReference[0]; }
     }
 
     // Key filtering happens in the browser; the server takes the text as posted.
-    [TargetControlType(typeof(Control))]
-    public class FilteredTextBoxExtender : ExtenderControl
+    public class FilteredTextBoxExtender : ToolkitExtender
     {
         public FilterTypes FilterType { get; set; }
         public string ValidChars { get; set; }
-
-        protected override IEnumerable<ScriptDescriptor> GetScriptDescriptors(Control targetControl) { return new ScriptDescriptor[0]; }
-        protected override IEnumerable<ScriptReference> GetScriptReferences() { return new ScriptReference[0]; }
     }
 
-    [TargetControlType(typeof(Control))]
-    public class PopupControlExtender : ExtenderControl
+    public class PopupControlExtender : ToolkitExtender
     {
         const string Script = @"<script type=""text/javascript"">
 (function () {
@@ -62,8 +61,6 @@ namespace AjaxControlToolkit
         public string PopupControlID { get; set; }
         public PopupControlPopupPosition Position { get; set; }
 
-        protected override IEnumerable<ScriptDescriptor> GetScriptDescriptors(Control targetControl) { return new ScriptDescriptor[0]; }
-        protected override IEnumerable<ScriptReference> GetScriptReferences() { return new ScriptReference[0]; }
 
         protected override void Render(HtmlTextWriter writer)
         {
@@ -74,8 +71,7 @@ namespace AjaxControlToolkit
         }
     }
 
-    [TargetControlType(typeof(Control))]
-    public class AutoCompleteExtender : ExtenderControl
+    public class AutoCompleteExtender : ToolkitExtender
     {
         const string Script = @"<script type=""text/javascript"">
 (function () {
@@ -131,8 +127,6 @@ namespace AjaxControlToolkit
         public string CompletionListHighlightedItemCssClass { get; set; }
         public string CompletionListItemCssClass { get; set; }
 
-        protected override IEnumerable<ScriptDescriptor> GetScriptDescriptors(Control targetControl) { return new ScriptDescriptor[0]; }
-        protected override IEnumerable<ScriptReference> GetScriptReferences() { return new ScriptReference[0]; }
 
         protected override void Render(HtmlTextWriter writer)
         {
