@@ -61,7 +61,6 @@ namespace AjaxControlToolkit
         public string PopupControlID { get; set; }
         public PopupControlPopupPosition Position { get; set; }
 
-
         protected override void Render(HtmlTextWriter writer)
         {
             base.Render(writer);
@@ -126,7 +125,6 @@ namespace AjaxControlToolkit
         public string CompletionListCssClass { get; set; }
         public string CompletionListHighlightedItemCssClass { get; set; }
         public string CompletionListItemCssClass { get; set; }
-
 
         protected override void Render(HtmlTextWriter writer)
         {
