@@ -97,6 +97,8 @@ namespace Selection.Tests
         public void ReasonsAreAddedAndRemoved()
         {
             PageClient page = ClickOnShortList("Button3");
+            // The + and - buttons start hidden; the page's flg() shows them while the popup is open.
+            Assert.Contains("flg();", page.Html);
             page.Click("btnadd");
             page.Click("btnadd1", Set(page, "txtadd", "Topper"));
             string code = host.Scalar("select TextCode from textvalue where TextVal='Topper' and TextCriteria='ADMRe'");
