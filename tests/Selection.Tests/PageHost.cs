@@ -23,6 +23,7 @@ namespace Selection.Tests
         public readonly string Site = Path.Combine(Path.GetTempPath(), "selection-site-" + Guid.NewGuid().ToString("N"));
         public readonly string Url;
         private readonly List<int> pids = new List<int>();
+        private readonly int port;
 
         public PageHost() : this("")
         {
@@ -35,7 +36,7 @@ namespace Selection.Tests
             string config = Path.Combine(Site, "web.config");
             File.WriteAllText(config, File.ReadAllText(config).Replace("key=\"studhandler\" value=\"\"", "key=\"studhandler\" value=\"" + studhandler + "\""));
             Reset("");
-            int port = FreePortPair();
+            port = FreePortPair();
             ProcessStartInfo start = new ProcessStartInfo("bash", "start " + port + " " + Site) { WorkingDirectory = Root, UseShellExecute = false, RedirectStandardOutput = true };
             using (Process process = Process.Start(start))
             {
@@ -89,6 +90,8 @@ namespace Selection.Tests
         public void Dispose()
         {
             Process.Start("kill", string.Join(" ", pids)).WaitForExit();
+            Directory.Delete(Site, true);
+            Directory.Delete(Path.Combine(Root, ".run", port.ToString()), true);
         }
 
         private static string FindRoot()
