@@ -147,6 +147,8 @@ namespace ASP {
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(__nextLine));
             __parser.AddParsedSubObject(__BuildControlbtnunpaid());
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(__nextLine));
+            __parser.AddParsedSubObject(__BuildControlbtnfeepaid());
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(__nextLine));
             __parser.AddParsedSubObject(__BuildControlbtn_ch_gen());
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl(__nextLine));
             __parser.AddParsedSubObject(__BuildControlbtnconform());

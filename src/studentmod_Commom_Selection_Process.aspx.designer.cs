@@ -810,6 +810,15 @@
         protected global::System.Web.UI.HtmlControls.HtmlGenericControl poperrjs;
         
         /// <summary>
+        /// errorspan control.
+        /// </summary>
+        /// <remarks>
+        /// Auto-generated field.
+        /// To modify move field declaration from designer file to code-behind file.
+        /// </remarks>
+        protected global::System.Web.UI.HtmlControls.HtmlGenericControl errorspan;
+        
+        /// <summary>
         /// txt_SmsMsgPop control.
         /// </summary>
         /// <remarks>
@@ -2070,6 +2079,15 @@
         protected global::System.Web.UI.WebControls.Button btnunpaid;
         
         /// <summary>
+        /// btnfeepaid control.
+        /// </summary>
+        /// <remarks>
+        /// Auto-generated field.
+        /// To modify move field declaration from designer file to code-behind file.
+        /// </remarks>
+        protected global::System.Web.UI.WebControls.Button btnfeepaid;
+        
+        /// <summary>
         /// btn_ch_gen control.
         /// </summary>
         /// <remarks>
@@ -2531,7 +2549,7 @@ namespace ASP {
             Panel23.ID = "Panel23";
             Panel23.Visible = false;
             Panel23.CssClass = "modalPopup";
-            Panel23.Attributes["Style"] = "height: 113px;\r\n                    left: 236px; top: 310px; width: 500px; position: absolute;";
+            Panel23.Attributes["Style"] = "height: 113px;\r\n                    left: 236px; top: 310px; width: 500px; position: absolute; z-index: 1000;";
             AddParsed(Panel23,
                 "\r\n                    <table width=\"500\">\r\n                        <tr class=\"topHandle\" style=\"background-color: lightblue;\">\r\n                            ",
                 td1,

@@ -92,8 +92,6 @@ namespace ASP {
         
         protected global::System.Web.UI.WebControls.Button Button8;
         
-        protected global::System.Web.UI.HtmlControls.HtmlGenericControl errorspan;
-        
         protected global::System.Web.UI.WebControls.Label Label10;
         
         protected global::System.Web.UI.WebControls.Label Label6;

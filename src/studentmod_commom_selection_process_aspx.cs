@@ -264,6 +264,26 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button __BuildControlbtnfeepaid() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.btnfeepaid = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "btnfeepaid";
+            @__ctrl.CssClass = "btnapprove1";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            @__ctrl.Text = "Fee Paid";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "border: 2px solid orange;");
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(127D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Visible = false;
+            @__ctrl.OnClientClick = "return showfeepopup()";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Button __BuildControlbtn_ch_gen() {
             global::System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.Button();

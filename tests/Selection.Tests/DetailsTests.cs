@@ -121,7 +121,8 @@ namespace Selection.Tests
         {
             PageClient page = OpenDetails(host, 2);
             page.Click("btnUpdateInformation", new Dictionary<string, string> { { page.Name("txt_AdmissionDate"), "2026-06-02" } });
-            Assert.Equal("Enter the dates as dd/MM/yyyy", page.Text("lblstudmsg"));
+            Assert.Equal("Enter the dates as dd/MM/yyyy", page.Text("errorspan"));
+            Assert.Equal("Student Fee Update", page.Text("lblstudmsg"));
             Assert.Equal("2026-05-22", host.Scalar("select adm_date from registration where app_no='T005'"));
         }
 
@@ -131,8 +132,20 @@ namespace Selection.Tests
             PageClient page = OpenDetails(host, 2);
             page.Post(new Dictionary<string, string>(), Target(page, "linkbtn"));
             page.Click("btn_photoupload");
-            Assert.Equal("Please choose a photo to upload", page.Text("Label14"));
+            Assert.Equal("Please choose a photo to upload", page.Text("errorspan"));
             Assert.Equal("0", host.Scalar("select count(*) from StdPhoto"));
+        }
+
+        [Fact]
+        public void ACandidateWithoutTransportShowsTheListsFirstChoice()
+        {
+            host.Execute("INSERT INTO selectionprocess VALUES ('T003', 3, 16, '2026-05-22'); INSERT INTO registration (app_no, selproceesed, college_code, batch_year, degree_code,"
+                + " current_semester, stud_type, transport, boarding) VALUES ('T003', '1', 13, 2026, 102, 1, 'Day Scholar', 'Institution Transport', 'Market Square');");
+            PageClient page = OpenDetails(host, 2);
+            Assert.Equal("1", page.Fields()[page.Name("rbldayScTrans")]);
+            page.Post(new Dictionary<string, string> { { Regex.Match(page.Html, "name=\"([^\"]*FpSpread2)\\$r\"").Groups[1].Value + "$b1_7", "View" } });
+            Assert.Equal("Elan", page.Text("applicantname_span"));
+            Assert.Equal("0", page.Fields()[page.Name("rbldayScTrans")]);
         }
 
         [Fact]

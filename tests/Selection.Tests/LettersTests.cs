@@ -82,6 +82,7 @@ namespace Selection.Tests
             Assert.Equal(1, Count(cards, "Admit Card"));
             Assert.Contains("Application NoT005", cards);
             Assert.Contains("Admission NoADM005", cards);
+            Assert.Contains("Admission Date22/05/2026", cards);
             Assert.Equal("", host.ErrorLog);
         }
 
@@ -89,8 +90,11 @@ namespace Selection.Tests
         public void FeeFlagsFlipFeePaid()
         {
             PageClient page = Admitted();
+            Assert.Contains("return showfeepopup()", page.Html);
             page.Click("btnfeeconfirm", ticked);
             Assert.Equal("1", host.Scalar("select feepaid from registration where app_no='T005'"));
+            // The list stays on the admitted tab where the action was taken.
+            Assert.Equal("Fee paid : 1", page.Text("lblmg2"));
             page = Admitted();
             page.Click("btnunpaidconfirm", ticked);
             Assert.Equal("0", host.Scalar("select feepaid from registration where app_no='T005'"));

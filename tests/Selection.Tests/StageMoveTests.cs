@@ -16,13 +16,13 @@ namespace Selection.Tests
             host.Reset("INSERT INTO fee_master VALUES (101, 9, 0, 2, 3000), (101, 9, 4, 1, 25000); INSERT INTO concession VALUES (4, 10);");
         }
 
-        /// <summary>Opens the page, lists ShortList (T004 alone, row 0) and clicks the button with T004 ticked (or not).</summary>
-        private PageClient ClickOnShortList(string button, bool tick = true)
+        /// <summary>Opens the page, lists ShortList (T004 at row 0 unless a test adds rows) and clicks the button with its first rows ticked (or none).</summary>
+        private PageClient ClickOnShortList(string button, int ticked = 1)
         {
             PageClient page = host.Open();
             page.Click("Button1");
             Dictionary<string, string> changes = new Dictionary<string, string>();
-            if (tick) changes[Regex.Match(page.Html, "name=\"([^\"]*FpSpread1)\\$r\"").Groups[1].Value + "$c0_0"] = "1";
+            for (int row = 0; row < ticked; row++) changes[Regex.Match(page.Html, "name=\"([^\"]*FpSpread1)\\$r\"").Groups[1].Value + "$c" + row + "_0"] = "1";
             page.Click(button, changes);
             return page;
         }
@@ -63,10 +63,15 @@ namespace Selection.Tests
         [Fact]
         public void AdmitRecordsTheReasonAndTheSeatFees()
         {
-            PageClient page = ClickOnShortList("Button3");
+            // T003 (BC, degree 102) is admitted with T004 (OC, degree 101): the seat popup deals with each in turn.
+            host.Execute("INSERT INTO selectionprocess VALUES ('T003', 1, NULL, '2026-05-20'); UPDATE applyn SET seattype=8 WHERE app_no='T003';");
+            PageClient page = ClickOnShortList("Button3", 2);
             Assert.True(page.Shows("panel9"));
             Assert.Contains(">Merit</option>", page.Html);
             page.Click("Button11", new Dictionary<string, string> { { page.Name("ddlreason"), "16" } });
+            Assert.Equal("Tuition Fee=14000", Fees(page));
+            page.Click("btn_errorclose");
+            Assert.True(page.Shows("imgdiv2"));
             Assert.Equal("3|16", host.Scalar("select stage||'|'||reason from selectionprocess where App_no='T004'"));
             Assert.Equal("1|13|2026|101|1|Regular", host.Scalar("select selproceesed||'|'||college_code||'|'||batch_year||'|'||degree_code||'|'||current_semester||'|'||mode||case when adm_date=date('now','localtime') then '' else 'x' end from registration where app_no='T004'"));
             Assert.Equal("Tuition Fee=15000 Lab Fee=2000", Fees(page));
@@ -77,6 +82,7 @@ namespace Selection.Tests
             page.Click("btn_errorclose", Set(page, "ddlconces", "10", "rbtype", "1", "ctl02$txtAdmLedgeAmt", "24000"));
             Assert.Equal("1:24000.0-2400.0=21600.0 2:3000.0-300.0=2700.0", host.Scalar("select group_concat(LedgerPK||':'||FeeAmount||'-'||DeductAmout||'='||TotalAmount, ' ') from (select * from fee_allot where app_no='T004' order by LedgerPK)"));
             Assert.Equal("9", host.Scalar("select seattype from applyn where app_no='T004'"));
+            Assert.Equal("5|102|1:14000.0", host.Scalar("select community||'|'||degree_code||'|'||(select group_concat(LedgerPK||':'||TotalAmount) from fee_allot where app_no='T003') from applyn where app_no='T003'"));
             Assert.False(page.Shows("imgdiv2"));
             Assert.Equal("", host.ErrorLog);
         }
@@ -115,7 +121,7 @@ namespace Selection.Tests
         {
             foreach (string button in new[] { "Button2", "Button3", "Button9" })
             {
-                PageClient page = ClickOnShortList(button, false);
+                PageClient page = ClickOnShortList(button, 0);
                 Assert.Equal("Please select the student", page.Text("lblmg1"));
                 Assert.False(page.Shows("panel2"));
             }
@@ -128,7 +134,10 @@ namespace Selection.Tests
             PageClient page = ClickOnShortList("Button9");
             page.Click("Button13");
             page.Click("Button16", Set(page, "TextBox1", " "));
-            Assert.Equal("Please enter the reason", page.Text("lblmg1"));
+            Assert.Equal("Please enter the reason", page.Text("errorspan"));
+            page.Click("popupbtn");
+            Assert.False(page.Shows("poperrjs"));
+            Assert.True(page.Shows("panel11"));
             Assert.Equal("1", host.Scalar("select count(*) from textvalue where TextCriteria='REJRe'"));
         }
 
