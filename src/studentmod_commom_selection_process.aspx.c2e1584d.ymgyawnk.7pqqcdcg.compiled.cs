@@ -578,9 +578,8 @@ namespace ASP {
             FilteredTextBoxExtender1 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "FilteredTextBoxExtender1";
-            // The target is matched by the ID string, so this extender attaches to whichever
-            // control has the ID "txtadd".
-            @__ctrl.TargetControlID = "txtadd";
+            // The target is matched by the ID string: the reject-reason box TextBox1 beside it.
+            @__ctrl.TargetControlID = "TextBox1";
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             @__ctrl.ValidChars = "  ";
             return @__ctrl;

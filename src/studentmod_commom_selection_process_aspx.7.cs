@@ -439,7 +439,7 @@ namespace ASP {
                     "       function verifystatus() {\r\n                var agevalue = document.getEleme" +
                     "ntById(\"");
             @__w.Write(txt_keyword.ClientID);
-            @__w.Write("\").value;\r\n                if (agevalue == \"jcpnm\") {\r\n                    docume" +
+            @__w.Write("\").value;\r\n                if (agevalue != \"\") {\r\n                    docume" +
                     "nt.getElementById(\'");
             @__w.Write(paneltemp.ClientID);
             @__w.Write("\').style.display = \'none\';\r\n                    return true;\r\n                }\r\n " +
@@ -450,7 +450,7 @@ namespace ASP {
                     "function verifyfeeconfirm() {\r\n                var agevalue = document.getElementB" +
                     "yId(\"");
             @__w.Write(txt_feeconfirm.ClientID);
-            @__w.Write("\").value;\r\n                if (agevalue == \"aaaa\") {\r\n                    documen" +
+            @__w.Write("\").value;\r\n                if (agevalue != \"\") {\r\n                    documen" +
                     "t.getElementById(\'");
             @__w.Write(panelfeeconfirm.ClientID);
             @__w.Write("\').style.display = \'none\';\r\n                    return true;\r\n                }\r\n " +
@@ -461,7 +461,7 @@ namespace ASP {
                     "function verifyfeeunconfirm() {\r\n                var agevalue = document.getElemen" +
                     "tById(\"");
             @__w.Write(txt_unpaidkeyword.ClientID);
-            @__w.Write("\").value;\r\n                if (agevalue == \"aaaa\") {\r\n                    documen" +
+            @__w.Write("\").value;\r\n                if (agevalue != \"\") {\r\n                    documen" +
                     "t.getElementById(\'");
             @__w.Write(panelunpaid.ClientID);
             @__w.Write("\').style.display = \'none\';\r\n                    return true;\r\n                }\r\n " +

@@ -35,6 +35,11 @@ namespace Selection.Tests
             return Regex.Replace(html.Substring(0, html.IndexOf("<script")), "<[^>]*>", "");
         }
 
+        private static Dictionary<string, string> With(Dictionary<string, string> fields, string name, string value)
+        {
+            return new Dictionary<string, string>(fields) { { name, value } };
+        }
+
         private static int Count(string html, string text)
         {
             return Regex.Matches(html, Regex.Escape(text)).Count;
@@ -77,7 +82,12 @@ namespace Selection.Tests
         public void AdmitCardsOnlyForAdmittedCandidates()
         {
             PageClient page = Admitted();
-            page.Click("Button4", ticked);
+            page.Click("Button4", With(ticked, page.Name("txt_keyword"), "nope"));
+            // A wrong keyword is refused on the server, and the keyword is not in the page.
+            Assert.Equal("Enter correct Key Word", page.Text("errorspan"));
+            Assert.DoesNotContain("contentDiv\"", page.Html);
+            Assert.DoesNotContain("jcpnm", page.Html);
+            page.Click("Button4", With(ticked, page.Name("txt_keyword"), "jcpnm"));
             string cards = Printed(page);
             Assert.Equal(1, Count(cards, "Admit Card"));
             Assert.Contains("Application NoT005", cards);
@@ -91,12 +101,15 @@ namespace Selection.Tests
         {
             PageClient page = Admitted();
             Assert.Contains("return showfeepopup()", page.Html);
-            page.Click("btnfeeconfirm", ticked);
+            page.Click("btnfeeconfirm", With(ticked, page.Name("txt_feeconfirm"), "nope"));
+            Assert.Equal("Enter correct Key Word", page.Text("errorspan"));
+            Assert.Equal("0", host.Scalar("select feepaid from registration where app_no='T005'"));
+            page.Click("btnfeeconfirm", With(ticked, page.Name("txt_feeconfirm"), "aaaa"));
             Assert.Equal("1", host.Scalar("select feepaid from registration where app_no='T005'"));
             // The list stays on the admitted tab where the action was taken.
             Assert.Equal("Fee paid : 1", page.Text("lblmg2"));
             page = Admitted();
-            page.Click("btnunpaidconfirm", ticked);
+            page.Click("btnunpaidconfirm", With(ticked, page.Name("txt_unpaidkeyword"), "aaaa"));
             Assert.Equal("0", host.Scalar("select feepaid from registration where app_no='T005'"));
             Assert.Equal("", host.ErrorLog);
         }

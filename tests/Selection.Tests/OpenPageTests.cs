@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.IO;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -50,6 +51,17 @@ namespace Selection.Tests
             Assert.Equal("", host.ErrorLog);
         }
 
+        [Fact]
+        public void AValidNumberAfterAnInvalidOneClearsTheAlert()
+        {
+            PageClient page = host.Open();
+            page.Post(new Dictionary<string, string> { { page.Name("txt_searchappno"), "T999" } });
+            page.Post(new Dictionary<string, string> { { page.Name("txt_searchappno"), "T006" } });
+            Assert.Equal("", page.Text("lblAlertMsg"));
+            Assert.False(page.Shows("imgAlert"));
+            Assert.DoesNotContain("disabled", Regex.Match(page.Html, "<input[^>]*Button1\"[^>]*>").Value);
+        }
+
         [Theory]
         [InlineData("3", "Confimation|Unpaid|Waiting for-Admitted", "ShortList")]
         [InlineData("4", "Unpaid|Waiting for-Admitted", "Applied|Confimation")]
@@ -61,6 +73,21 @@ namespace Selection.Tests
                 string html = site.Open().Html;
                 foreach (string header in shown.Split('|')) Assert.Contains(">" + header + "<", html);
                 foreach (string header in hidden.Split('|')) Assert.DoesNotContain(">" + header + "<", html);
+            }
+        }
+
+        [Fact]
+        public void AHandlerChangedFrom5To3ShowsTheSecondTabAgain()
+        {
+            using (PageHost site = new PageHost("5"))
+            {
+                PageClient page = site.Open();
+                string config = Path.Combine(site.Site, "web.config");
+                File.WriteAllText(config, File.ReadAllText(config).Replace("key=\"studhandler\" value=\"5\"", "key=\"studhandler\" value=\"3\""));
+                // The host restarts the application on the change; a request sent while it unloads is lost.
+                System.Threading.Thread.Sleep(2000);
+                page.Post(new Dictionary<string, string>());
+                Assert.Contains(">Unpaid<", page.Html);
             }
         }
     }
