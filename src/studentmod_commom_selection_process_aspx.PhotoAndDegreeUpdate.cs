@@ -93,25 +93,17 @@ namespace ASP {
             // hold open table and center tags that later literals close, so inserting or moving a
             // control here can break the HTML structure.
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                            <br />\r\n                                                            <center>\r\n                                                                "));
-            global::System.Web.UI.WebControls.Label label14;
-            label14 = this.__BuildControlLabel14();
-            __parser.AddParsedSubObject(label14);
+            __parser.AddParsedSubObject(this.__BuildControlLabel14());
             // Static markup between controls comes from a shared resource block as an offset and a
             // length. The blocks follow one another: 54377 + 615 = 54992, the next offset, and
             // 54992 + 384 = 55376. Reordering or editing these calls without rebuilding the
             // resource would splice in the wrong markup.
             __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(54377, 615, true));
-            global::System.Web.UI.WebControls.FileUpload fileuploadbrowse;
-            fileuploadbrowse = this.__BuildControlfileuploadbrowse();
-            __parser.AddParsedSubObject(fileuploadbrowse);
+            __parser.AddParsedSubObject(this.__BuildControlfileuploadbrowse());
             __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(54992, 384, true));
-            global::System.Web.UI.WebControls.Button btn_photoupload;
-            btn_photoupload = this.__BuildControlbtn_photoupload();
-            __parser.AddParsedSubObject(btn_photoupload);
+            __parser.AddParsedSubObject(this.__BuildControlbtn_photoupload());
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                                        </td>\r\n                                                                        <td colspan=\"2\">\r\n                                                                            "));
-            global::System.Web.UI.WebControls.Button btn_uploadclose;
-            btn_uploadclose = this.__BuildControlbtn_uploadclose();
-            __parser.AddParsedSubObject(btn_uploadclose);
+            __parser.AddParsedSubObject(this.__BuildControlbtn_uploadclose());
             // 55376 + 357 = 55733, which is exactly where the AdditionalInformation markup begins,
             // so these resource slices must stay contiguous and in this order.
             __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(55376, 357, true));
@@ -138,9 +130,7 @@ namespace ASP {
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "position: fixed; width: 100%; z-index: 1000; height: 100%;");
             global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                    <center>\r\n                                                        "));
-            global::System.Web.UI.HtmlControls.HtmlGenericControl Div18;
-            Div18 = this.__BuildControlDiv18();
-            __parser.AddParsedSubObject(Div18);
+            __parser.AddParsedSubObject(this.__BuildControlDiv18());
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                    </center>\r\n                                                "));
             return @__ctrl;
         }
@@ -162,129 +152,71 @@ namespace ASP {
             @__ctrl.Visible = false;
             global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(55733, 954, true));
-            global::System.Web.UI.WebControls.TextBox txt_AdmissionNo;
-            txt_AdmissionNo = this.__BuildControltxt_AdmissionNo();
-            __parser.AddParsedSubObject(txt_AdmissionNo);
+            __parser.AddParsedSubObject(this.__BuildControltxt_AdmissionNo());
             __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(56687, 388, true));
-            global::System.Web.UI.WebControls.TextBox txt_AdmissionDate;
-            txt_AdmissionDate = this.__BuildControltxt_AdmissionDate();
-            __parser.AddParsedSubObject(txt_AdmissionDate);
+            __parser.AddParsedSubObject(this.__BuildControltxt_AdmissionDate());
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                            "));
-            global::AjaxControlToolkit.CalendarExtender CalendarExtender5;
-            CalendarExtender5 = this.__BuildControlCalendarExtender5();
             // The calendar popup is attached to the admission date box, so the date text follows
             // the extender's format.
-            __parser.AddParsedSubObject(CalendarExtender5);
+            __parser.AddParsedSubObject(this.__BuildControlCalendarExtender5());
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                        </td>\r\n                                                        <td rowspan=\"2\">\r\n                                                            "));
-            global::System.Web.UI.WebControls.Image StudentImage;
-            StudentImage = this.__BuildControlStudentImage();
-            __parser.AddParsedSubObject(StudentImage);
+            __parser.AddParsedSubObject(this.__BuildControlStudentImage());
             __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(57075, 429, true));
-            global::System.Web.UI.WebControls.CheckBox cbCounselling;
-            cbCounselling = this.__BuildControlcbCounselling();
-            __parser.AddParsedSubObject(cbCounselling);
+            __parser.AddParsedSubObject(this.__BuildControlcbCounselling());
             __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(57504, 263, true));
-            global::System.Web.UI.WebControls.TextBox txtCounsellingNo;
-            txtCounsellingNo = this.__BuildControltxtCounsellingNo();
-            __parser.AddParsedSubObject(txtCounsellingNo);
+            __parser.AddParsedSubObject(this.__BuildControltxtCounsellingNo());
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                            "));
-            global::AjaxControlToolkit.FilteredTextBoxExtender feCouns;
-            feCouns = this.__BuildControlfeCouns();
             // Filters keystrokes in the counselling number box on the client only. Posted values
             // can still contain other characters.
-            __parser.AddParsedSubObject(feCouns);
+            __parser.AddParsedSubObject(this.__BuildControlfeCouns());
             __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(57767, 489, true));
-            global::System.Web.UI.WebControls.TextBox txtCounsellingDt;
-            txtCounsellingDt = this.__BuildControltxtCounsellingDt();
-            __parser.AddParsedSubObject(txtCounsellingDt);
+            __parser.AddParsedSubObject(this.__BuildControltxtCounsellingDt());
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                                "));
-            global::AjaxControlToolkit.CalendarExtender CalendarExtender6;
-            CalendarExtender6 = this.__BuildControlCalendarExtender6();
-            __parser.AddParsedSubObject(CalendarExtender6);
+            __parser.AddParsedSubObject(this.__BuildControlCalendarExtender6());
             __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(58256, 591, true));
-            global::System.Web.UI.WebControls.CheckBox cbSame;
-            cbSame = this.__BuildControlcbSame();
-            __parser.AddParsedSubObject(cbSame);
+            __parser.AddParsedSubObject(this.__BuildControlcbSame());
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                        </td>\r\n                                                        <td>\r\n                                                            "));
-            global::System.Web.UI.WebControls.TextBox txt_rollno;
-            txt_rollno = this.__BuildControltxt_rollno();
-            __parser.AddParsedSubObject(txt_rollno);
+            __parser.AddParsedSubObject(this.__BuildControltxt_rollno());
             __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(58847, 386, true));
-            global::System.Web.UI.WebControls.DropDownList ddlAdmissionStudType;
-            ddlAdmissionStudType = this.__BuildControlddlAdmissionStudType();
-            __parser.AddParsedSubObject(ddlAdmissionStudType);
+            __parser.AddParsedSubObject(this.__BuildControlddlAdmissionStudType());
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                        </td>\r\n                                                        <td>\r\n                                                            "));
-            global::System.Web.UI.WebControls.LinkButton linkbtn;
-            linkbtn = this.__BuildControllinkbtn();
-            __parser.AddParsedSubObject(linkbtn);
+            __parser.AddParsedSubObject(this.__BuildControllinkbtn());
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                        </td>\r\n                                                        <td>\r\n                                                            "));
-            global::System.Web.UI.WebControls.Button btnUpdateInformation;
-            btnUpdateInformation = this.__BuildControlbtnUpdateInformation();
-            __parser.AddParsedSubObject(btnUpdateInformation);
+            __parser.AddParsedSubObject(this.__BuildControlbtnUpdateInformation());
             __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(59233, 316, true));
-            global::System.Web.UI.WebControls.DropDownList rbldayScTrans;
-            rbldayScTrans = this.__BuildControlrbldayScTrans();
-            __parser.AddParsedSubObject(rbldayScTrans);
+            __parser.AddParsedSubObject(this.__BuildControlrbldayScTrans());
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                            "));
-            global::System.Web.UI.WebControls.Label lblBoardPnt;
-            lblBoardPnt = this.__BuildControllblBoardPnt();
-            __parser.AddParsedSubObject(lblBoardPnt);
+            __parser.AddParsedSubObject(this.__BuildControllblBoardPnt());
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                            "));
-            global::System.Web.UI.WebControls.TextBox txtBoardPnt;
-            txtBoardPnt = this.__BuildControltxtBoardPnt();
-            __parser.AddParsedSubObject(txtBoardPnt);
+            __parser.AddParsedSubObject(this.__BuildControltxtBoardPnt());
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                            "));
-            global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender4;
-            FilteredTextBoxExtender4 = this.__BuildControlFilteredTextBoxExtender4();
             // This client-side key filter on the board points box does not constrain what the
             // server receives.
-            __parser.AddParsedSubObject(FilteredTextBoxExtender4);
+            __parser.AddParsedSubObject(this.__BuildControlFilteredTextBoxExtender4());
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                            "));
-            global::System.Web.UI.WebControls.CheckBox cb_IncDayscMess;
-            cb_IncDayscMess = this.__BuildControlcb_IncDayscMess();
-            __parser.AddParsedSubObject(cb_IncDayscMess);
+            __parser.AddParsedSubObject(this.__BuildControlcb_IncDayscMess());
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                            "));
-            global::AjaxControlToolkit.AutoCompleteExtender AutoCompleteExtender3;
-            AutoCompleteExtender3 = this.__BuildControlAutoCompleteExtender3();
-            __parser.AddParsedSubObject(AutoCompleteExtender3);
+            __parser.AddParsedSubObject(this.__BuildControlAutoCompleteExtender3());
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                            "));
-            global::System.Web.UI.WebControls.Label lblHosHostel;
-            lblHosHostel = this.__BuildControllblHosHostel();
-            __parser.AddParsedSubObject(lblHosHostel);
+            __parser.AddParsedSubObject(this.__BuildControllblHosHostel());
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                            "));
-            global::System.Web.UI.WebControls.DropDownList ddlHosHostel;
-            ddlHosHostel = this.__BuildControlddlHosHostel();
-            __parser.AddParsedSubObject(ddlHosHostel);
+            __parser.AddParsedSubObject(this.__BuildControlddlHosHostel());
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                            "));
-            global::System.Web.UI.WebControls.Label lblHosRoom;
-            lblHosRoom = this.__BuildControllblHosRoom();
-            __parser.AddParsedSubObject(lblHosRoom);
+            __parser.AddParsedSubObject(this.__BuildControllblHosRoom());
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                            "));
-            global::System.Web.UI.WebControls.DropDownList ddlHosRoom;
-            ddlHosRoom = this.__BuildControlddlHosRoom();
-            __parser.AddParsedSubObject(ddlHosRoom);
+            __parser.AddParsedSubObject(this.__BuildControlddlHosRoom());
             __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(59549, 757, true));
-            global::System.Web.UI.WebControls.DropDownList rblModeDet;
-            rblModeDet = this.__BuildControlrblModeDet();
-            __parser.AddParsedSubObject(rblModeDet);
+            __parser.AddParsedSubObject(this.__BuildControlrblModeDet());
             __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(60306, 256, true));
-            global::System.Web.UI.WebControls.Label lblBatchDet;
-            lblBatchDet = this.__BuildControllblBatchDet();
-            __parser.AddParsedSubObject(lblBatchDet);
+            __parser.AddParsedSubObject(this.__BuildControllblBatchDet());
             __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(60562, 267, true));
-            global::System.Web.UI.WebControls.Label lblCurSemDet;
-            lblCurSemDet = this.__BuildControllblCurSemDet();
-            __parser.AddParsedSubObject(lblCurSemDet);
+            __parser.AddParsedSubObject(this.__BuildControllblCurSemDet());
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                        </td>\r\n                                                        <td>\r\n                                                            "));
-            global::System.Web.UI.WebControls.LinkButton lbRcpt;
-            lbRcpt = this.__BuildControllbRcpt();
-            __parser.AddParsedSubObject(lbRcpt);
+            __parser.AddParsedSubObject(this.__BuildControllbRcpt());
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                        </td>\r\n                                                    </tr>\r\n                                                </table>\r\n                                                "));
-            global::System.Web.UI.HtmlControls.HtmlGenericControl photo_div;
-            photo_div = this.__BuildControlphoto_div();
             // The photo popup is nested inside the additional-information block, so it cannot show
             // unless that outer block is also visible.
-            __parser.AddParsedSubObject(photo_div);
+            __parser.AddParsedSubObject(this.__BuildControlphoto_div());
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                            </center>\r\n                                        "));
             return @__ctrl;
         }
@@ -485,41 +417,23 @@ namespace ASP {
             @__ctrl.Visible = false;
             global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(60829, 1599, true));
-            global::System.Web.UI.WebControls.TextBox txt_OldBatch;
-            txt_OldBatch = this.__BuildControltxt_OldBatch();
-            __parser.AddParsedSubObject(txt_OldBatch);
+            __parser.AddParsedSubObject(this.__BuildControltxt_OldBatch());
             __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(62428, 356, true));
-            global::System.Web.UI.WebControls.TextBox txt_OldDegree;
-            txt_OldDegree = this.__BuildControltxt_OldDegree();
-            __parser.AddParsedSubObject(txt_OldDegree);
+            __parser.AddParsedSubObject(this.__BuildControltxt_OldDegree());
             __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(62784, 364, true));
-            global::System.Web.UI.WebControls.DropDownList upd_ddlBatch;
-            upd_ddlBatch = this.__BuildControlupd_ddlBatch();
-            __parser.AddParsedSubObject(upd_ddlBatch);
+            __parser.AddParsedSubObject(this.__BuildControlupd_ddlBatch());
             __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(63148, 360, true));
-            global::System.Web.UI.WebControls.DropDownList upd_ddlDegree;
-            upd_ddlDegree = this.__BuildControlupd_ddlDegree();
-            __parser.AddParsedSubObject(upd_ddlDegree);
+            __parser.AddParsedSubObject(this.__BuildControlupd_ddlDegree());
             __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(63508, 468, true));
-            global::System.Web.UI.WebControls.TextBox txt_OldSeattype;
-            txt_OldSeattype = this.__BuildControltxt_OldSeattype();
-            __parser.AddParsedSubObject(txt_OldSeattype);
+            __parser.AddParsedSubObject(this.__BuildControltxt_OldSeattype());
             __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(63976, 364, true));
-            global::System.Web.UI.WebControls.TextBox txt_OldApplNo;
-            txt_OldApplNo = this.__BuildControltxt_OldApplNo();
-            __parser.AddParsedSubObject(txt_OldApplNo);
+            __parser.AddParsedSubObject(this.__BuildControltxt_OldApplNo());
             __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(64340, 363, true));
-            global::System.Web.UI.WebControls.DropDownList upd_ddlSeatType;
-            upd_ddlSeatType = this.__BuildControlupd_ddlSeatType();
-            __parser.AddParsedSubObject(upd_ddlSeatType);
+            __parser.AddParsedSubObject(this.__BuildControlupd_ddlSeatType());
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                    </td>\r\n                                                    <td colspan=\"2\">\r\n                                                        "));
-            global::System.Web.UI.WebControls.CheckBox chkFeesUpd;
-            chkFeesUpd = this.__BuildControlchkFeesUpd();
-            __parser.AddParsedSubObject(chkFeesUpd);
+            __parser.AddParsedSubObject(this.__BuildControlchkFeesUpd());
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                        "));
-            global::System.Web.UI.WebControls.Button btnUpdDegDet;
-            btnUpdDegDet = this.__BuildControlbtnUpdDegDet();
-            __parser.AddParsedSubObject(btnUpdDegDet);
+            __parser.AddParsedSubObject(this.__BuildControlbtnUpdDegDet());
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                    </td>\r\n                                                </tr>\r\n                                            </table>\r\n                                        "));
             return @__ctrl;
         }
@@ -648,9 +562,7 @@ namespace ASP {
         private void __BuildControl__control62(global::System.Web.UI.Control __ctrl) {
             global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                            "));
-            global::System.Web.UI.WebControls.Label lblAdmFeeSno;
-            lblAdmFeeSno = this.__BuildControl__control63();
-            __parser.AddParsedSubObject(lblAdmFeeSno);
+            __parser.AddParsedSubObject(this.__BuildControl__control63());
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                                        "));
         }
         

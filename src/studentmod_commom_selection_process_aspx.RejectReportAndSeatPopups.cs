@@ -34,29 +34,22 @@ namespace ASP {
             @__ctrl.BorderColor = System.Drawing.Color.Blue;
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                <div class=\"panel6\" id=\"Div4\" style=\"text-align: center; font-family: Book Antiqua;\r\n                                    font-size: medium; font-weight: bold\">\r\n                                    "));
-            System.Web.UI.WebControls.Button __t__control12 = this.__BuildControlButton12();
-            @__parser.AddParsedSubObject(__t__control12);
+            @__parser.AddParsedSubObject(this.__BuildControlButton12());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    <table>\r\n                                        <tr>\r\n                                            <td>\r\n                                                "));
-            System.Web.UI.WebControls.Label __t__control62 = this.__BuildControlLabel62();
-            @__parser.AddParsedSubObject(__t__control62);
+            @__parser.AddParsedSubObject(this.__BuildControlLabel62());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            </td>\r\n                                            <td>\r\n                                                "));
-            System.Web.UI.WebControls.Button __t__control13 = this.__BuildControlButton13();
-            @__parser.AddParsedSubObject(__t__control13);
+            @__parser.AddParsedSubObject(this.__BuildControlButton13());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            </td>\r\n                                            <td>\r\n                                                "));
-            System.Web.UI.WebControls.DropDownList __t__controlbtnrejectreason = this.__BuildControlbtnrejectreason();
-            @__parser.AddParsedSubObject(__t__controlbtnrejectreason);
+            @__parser.AddParsedSubObject(this.__BuildControlbtnrejectreason());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            </td>\r\n                                            <td>\r\n                                                "));
-            System.Web.UI.WebControls.Button __t__control14 = this.__BuildControlButton14();
-            @__parser.AddParsedSubObject(__t__control14);
+            @__parser.AddParsedSubObject(this.__BuildControlButton14());
             // This piece of static markup is read from the page's resource block instead of an
             // inline string. The offset 65765 and length 335 must match that block, or the wrong
             // markup is emitted between Button14 and Button15.
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(65765, 335, true));
-            System.Web.UI.WebControls.Button __t__control15 = this.__BuildControlButton15();
-            @__parser.AddParsedSubObject(__t__control15);
+            @__parser.AddParsedSubObject(this.__BuildControlButton15());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            </td>\r\n                                        </tr>\r\n                                    </table>\r\n                                </div>\r\n                                "));
-            System.Web.UI.WebControls.Panel __t__controlPanel12 = this.__BuildControlPanel12();
-            @__parser.AddParsedSubObject(__t__controlPanel12);
+            @__parser.AddParsedSubObject(this.__BuildControlPanel12());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
             return @__ctrl;
         }
@@ -76,11 +69,9 @@ namespace ASP {
             @__ctrl.BorderColor = System.Drawing.Color.Blue;
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        <center>\r\n                            "));
-            System.Web.UI.WebControls.Panel __t__control9 = this.__BuildControlpanel9();
-            @__parser.AddParsedSubObject(__t__control9);
+            @__parser.AddParsedSubObject(this.__BuildControlpanel9());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
-            System.Web.UI.WebControls.Panel __t__control11 = this.__BuildControlpanel11();
-            @__parser.AddParsedSubObject(__t__control11);
+            @__parser.AddParsedSubObject(this.__BuildControlpanel11());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        </center>\r\n                    "));
             return @__ctrl;
         }
@@ -189,20 +180,15 @@ namespace ASP {
             @__ctrl.BorderColor = System.Drawing.Color.Blue;
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
-            System.Web.UI.WebControls.Button __t__controlbtncancelreport = this.__BuildControlbtncancelreport();
-            @__parser.AddParsedSubObject(__t__controlbtncancelreport);
+            @__parser.AddParsedSubObject(this.__BuildControlbtncancelreport());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                <br />\r\n                                "));
-            System.Web.UI.HtmlControls.HtmlGenericControl __t__controlreportnamesapn = this.__BuildControlreportnamesapn();
-            @__parser.AddParsedSubObject(__t__controlreportnamesapn);
+            @__parser.AddParsedSubObject(this.__BuildControlreportnamesapn());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                <br />\r\n                                "));
-            FarPoint.Web.Spread.FpSpread __t__controlFpReport = this.__BuildControlFpReport();
-            @__parser.AddParsedSubObject(__t__controlFpReport);
+            @__parser.AddParsedSubObject(this.__BuildControlFpReport());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                <br />\r\n                                "));
-            System.Web.UI.WebControls.Label __t__controllblreporterror = this.__BuildControllblreporterror();
-            @__parser.AddParsedSubObject(__t__controllblreporterror);
+            @__parser.AddParsedSubObject(this.__BuildControllblreporterror());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
-            System.Web.UI.WebControls.Button __t__controlbtn_printreport = this.__BuildControlbtn_printreport();
-            @__parser.AddParsedSubObject(__t__controlbtn_printreport);
+            @__parser.AddParsedSubObject(this.__BuildControlbtn_printreport());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
             return @__ctrl;
         }
@@ -220,8 +206,7 @@ namespace ASP {
             @__ctrl.BorderColor = System.Drawing.Color.Blue;
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        <center>\r\n                            "));
-            System.Web.UI.WebControls.Panel __t__controlpanelsubpopup = this.__BuildControlpanelsubpopup();
-            @__parser.AddParsedSubObject(__t__controlpanelsubpopup);
+            @__parser.AddParsedSubObject(this.__BuildControlpanelsubpopup());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        </center>\r\n                    "));
             return @__ctrl;
         }
@@ -397,14 +382,11 @@ namespace ASP {
             @__ctrl.Visible = false;
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    <table>\r\n                                        <tr>\r\n                                            <td>\r\n                                                "));
-            System.Web.UI.WebControls.Label __t__controllblcons = this.__BuildControllblcons();
-            @__parser.AddParsedSubObject(__t__controllblcons);
+            @__parser.AddParsedSubObject(this.__BuildControllblcons());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            </td>\r\n                                            <td>\r\n                                                "));
-            System.Web.UI.WebControls.DropDownList __t__controlddlconces = this.__BuildControlddlconces();
-            @__parser.AddParsedSubObject(__t__controlddlconces);
+            @__parser.AddParsedSubObject(this.__BuildControlddlconces());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            </td>\r\n                                            <td>\r\n                                                "));
-            System.Web.UI.WebControls.RadioButtonList __t__controlrbtype = this.__BuildControlrbtype();
-            @__parser.AddParsedSubObject(__t__controlrbtype);
+            @__parser.AddParsedSubObject(this.__BuildControlrbtype());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            </td>\r\n                                        </tr>\r\n                                    </table>\r\n                                "));
             return @__ctrl;
         }
