@@ -443,7 +443,7 @@ namespace ASP {
             // TargetControlID is resolved by control ID inside the same naming container. It has
             // to match the ID set on txt_excelname exactly.
             @__ctrl.TargetControlID = "txt_excelname";
-            @__ctrl.FilterType = ((global::AjaxControlToolkit.FilterTypes)(global::System.Enum.ToObject(typeof(global::AjaxControlToolkit.FilterTypes), 15)));
+            @__ctrl.FilterType = global::AjaxControlToolkit.FilterTypes.Custom | global::AjaxControlToolkit.FilterTypes.Numbers | global::AjaxControlToolkit.FilterTypes.UppercaseLetters | global::AjaxControlToolkit.FilterTypes.LowercaseLetters;
             // ValidChars are allowed in addition to the character classes chosen by FilterType.
             // The single quote is escaped here for C#, but it is allowed as a normal character.
             @__ctrl.ValidChars = "!@$%^&()_+}{][\';,.";

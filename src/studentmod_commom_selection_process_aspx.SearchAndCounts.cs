@@ -68,7 +68,7 @@ namespace ASP {
             // LowercaseLetters 8. So 13 is Custom + UppercaseLetters + LowercaseLetters, letters
             // only with no digits. The Custom bit is what makes ValidChars count; without it, the
             // space, dot and hyphen in names would be stripped as they are typed.
-            @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 13)));
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             // These characters are accepted only because FilterType includes the Custom bit. Any
             // character added here for names must also keep that bit set.
             @__ctrl.ValidChars = " .-";
@@ -161,7 +161,7 @@ namespace ASP {
             // 15 sets every flag: Custom + Numbers + UppercaseLetters + LowercaseLetters.
             // Application numbers can mix letters and digits, and the Custom bit lets the space in
             // ValidChars through.
-            @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 15)));
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             @__ctrl.ValidChars = " ";
             return @__ctrl;
         }
@@ -249,7 +249,7 @@ namespace ASP {
             @__ctrl.TargetControlID = "txt_searchmobno";
             // 3 is Custom + Numbers, so only digits plus the ValidChars space and plus sign can be
             // typed. Letters are blocked in the mobile box.
-            @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 3)));
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers;
             // The plus sign allows a leading country code. With MaxLength 13, a value like "+91
             // 9876543210" (14 characters) would be cut off, so a code with a space does not fit.
             @__ctrl.ValidChars = " +";
