@@ -329,7 +329,7 @@ namespace ASP {
             usercontrols_printmaster_ascx @__ctrl;
             @__ctrl = new usercontrols_printmaster_ascx();
             this.Printcontrol = @__ctrl;
-            ((System.Web.UI.UserControl)(@__ctrl)).InitializeAsUserControl(this.Page);
+            @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "Printcontrol";
             @__ctrl.Visible = false;
             return __ctrl;

@@ -46,27 +46,27 @@ namespace ASP {
             #line default
             #line hidden
             #line 1 "C:\DOTNETNEWFINAL\COE\studentmod_commom_selection_process.aspx"
-            ((System.Web.UI.WebControls.Label)(__ctrl)).TemplateControl = this;
+            __ctrl.TemplateControl = this;
             
             #line default
             #line hidden
             #line 1 "C:\DOTNETNEWFINAL\COE\studentmod_commom_selection_process.aspx"
-            ((System.Web.UI.WebControls.Label)(__ctrl)).ApplyStyleSheetSkin(this.Page);
+            __ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             #line 18 "C:\DOTNETNEWFINAL\COE\studentmod_commom_selection_process.aspx"
-            ((System.Web.UI.WebControls.Label)(__ctrl)).ID = "lblAdmRefund";
+            __ctrl.ID = "lblAdmRefund";
             
             #line default
             #line hidden
             #line 18 "C:\DOTNETNEWFINAL\COE\studentmod_commom_selection_process.aspx"
-            ((System.Web.UI.WebControls.Label)(__ctrl)).Visible = false;
+            __ctrl.Visible = false;
             
             #line default
             #line hidden
             #line 18 "C:\DOTNETNEWFINAL\COE\studentmod_commom_selection_process.aspx"
-            ((System.Web.UI.WebControls.Label)(__ctrl)).DataBinding += new System.EventHandler(this.__DataBinding__control73);
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control73);
             
             #line default
             #line hidden
@@ -313,32 +313,32 @@ namespace ASP {
             #line default
             #line hidden
             #line 1 "C:\DOTNETNEWFINAL\COE\studentmod_commom_selection_process.aspx"
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).TemplateControl = this;
+            __ctrl.TemplateControl = this;
             
             #line default
             #line hidden
             #line 1 "C:\DOTNETNEWFINAL\COE\studentmod_commom_selection_process.aspx"
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).ApplyStyleSheetSkin(this.Page);
+            __ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             #line 29 "C:\DOTNETNEWFINAL\COE\studentmod_commom_selection_process.aspx"
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).ID = "txtAdmFeeAllot";
+            __ctrl.ID = "txtAdmFeeAllot";
             
             #line default
             #line hidden
             #line 29 "C:\DOTNETNEWFINAL\COE\studentmod_commom_selection_process.aspx"
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).CssClass = "  textbox txtheight";
+            __ctrl.CssClass = "  textbox txtheight";
             
             #line default
             #line hidden
             #line 29 "C:\DOTNETNEWFINAL\COE\studentmod_commom_selection_process.aspx"
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).Width = new System.Web.UI.WebControls.Unit(80D, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(80D, System.Web.UI.WebControls.UnitType.Pixel);
             
             #line default
             #line hidden
             #line 29 "C:\DOTNETNEWFINAL\COE\studentmod_commom_selection_process.aspx"
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).Height = new System.Web.UI.WebControls.Unit(15D, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.Height = new System.Web.UI.WebControls.Unit(15D, System.Web.UI.WebControls.UnitType.Pixel);
             
             #line default
             #line hidden
@@ -353,7 +353,7 @@ namespace ASP {
             #line default
             #line hidden
             #line 29 "C:\DOTNETNEWFINAL\COE\studentmod_commom_selection_process.aspx"
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).DataBinding += new System.EventHandler(this.__DataBinding__control77);
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control77);
             
             #line default
             #line hidden
@@ -387,24 +387,24 @@ namespace ASP {
             #line default
             #line hidden
             #line 1 "C:\DOTNETNEWFINAL\COE\studentmod_commom_selection_process.aspx"
-            ((System.Web.UI.Control)(__ctrl)).TemplateControl = this;
+            __ctrl.TemplateControl = this;
             
             #line default
             #line hidden
             #line 1 "C:\DOTNETNEWFINAL\COE\studentmod_commom_selection_process.aspx"
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this.Page);
+            __ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             
             #line 33 "C:\DOTNETNEWFINAL\COE\studentmod_commom_selection_process.aspx"
-            ((System.Web.UI.Control)(__ctrl)).ID = "FilteredtxtAdmledge1Amt";
+            __ctrl.ID = "FilteredtxtAdmledge1Amt";
             
             #line default
             #line hidden
             
             #line 34 "C:\DOTNETNEWFINAL\COE\studentmod_commom_selection_process.aspx"
-            ((System.Web.UI.ExtenderControl)(__ctrl)).TargetControlID = "txtAdmFeeAllot";
+            __ctrl.TargetControlID = "txtAdmFeeAllot";
             
             #line default
             #line hidden
@@ -551,32 +551,32 @@ namespace ASP {
             #line default
             #line hidden
             #line 1 "C:\DOTNETNEWFINAL\COE\studentmod_commom_selection_process.aspx"
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).TemplateControl = this;
+            __ctrl.TemplateControl = this;
             
             #line default
             #line hidden
             #line 1 "C:\DOTNETNEWFINAL\COE\studentmod_commom_selection_process.aspx"
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).ApplyStyleSheetSkin(this.Page);
+            __ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             #line 46 "C:\DOTNETNEWFINAL\COE\studentmod_commom_selection_process.aspx"
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).ID = "txtAdmDeduc";
+            __ctrl.ID = "txtAdmDeduc";
             
             #line default
             #line hidden
             #line 46 "C:\DOTNETNEWFINAL\COE\studentmod_commom_selection_process.aspx"
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).CssClass = "  textbox txtheight";
+            __ctrl.CssClass = "  textbox txtheight";
             
             #line default
             #line hidden
             #line 46 "C:\DOTNETNEWFINAL\COE\studentmod_commom_selection_process.aspx"
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).Width = new System.Web.UI.WebControls.Unit(80D, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(80D, System.Web.UI.WebControls.UnitType.Pixel);
             
             #line default
             #line hidden
             #line 46 "C:\DOTNETNEWFINAL\COE\studentmod_commom_selection_process.aspx"
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).Height = new System.Web.UI.WebControls.Unit(15D, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.Height = new System.Web.UI.WebControls.Unit(15D, System.Web.UI.WebControls.UnitType.Pixel);
             
             #line default
             #line hidden
@@ -591,7 +591,7 @@ namespace ASP {
             #line default
             #line hidden
             #line 46 "C:\DOTNETNEWFINAL\COE\studentmod_commom_selection_process.aspx"
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).DataBinding += new System.EventHandler(this.__DataBinding__control82);
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control82);
             
             #line default
             #line hidden
@@ -622,24 +622,24 @@ namespace ASP {
             #line default
             #line hidden
             #line 1 "C:\DOTNETNEWFINAL\COE\studentmod_commom_selection_process.aspx"
-            ((System.Web.UI.Control)(__ctrl)).TemplateControl = this;
+            __ctrl.TemplateControl = this;
             
             #line default
             #line hidden
             #line 1 "C:\DOTNETNEWFINAL\COE\studentmod_commom_selection_process.aspx"
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this.Page);
+            __ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             
             #line 50 "C:\DOTNETNEWFINAL\COE\studentmod_commom_selection_process.aspx"
-            ((System.Web.UI.Control)(__ctrl)).ID = "FilteredtxtAdmledge2Amt";
+            __ctrl.ID = "FilteredtxtAdmledge2Amt";
             
             #line default
             #line hidden
             
             #line 51 "C:\DOTNETNEWFINAL\COE\studentmod_commom_selection_process.aspx"
-            ((System.Web.UI.ExtenderControl)(__ctrl)).TargetControlID = "txtAdmDeduc";
+            __ctrl.TargetControlID = "txtAdmDeduc";
             
             #line default
             #line hidden
@@ -785,22 +785,22 @@ namespace ASP {
             #line default
             #line hidden
             #line 1 "C:\DOTNETNEWFINAL\COE\studentmod_commom_selection_process.aspx"
-            ((System.Web.UI.WebControls.Label)(__ctrl)).TemplateControl = this;
+            __ctrl.TemplateControl = this;
             
             #line default
             #line hidden
             #line 1 "C:\DOTNETNEWFINAL\COE\studentmod_commom_selection_process.aspx"
-            ((System.Web.UI.WebControls.Label)(__ctrl)).ApplyStyleSheetSkin(this.Page);
+            __ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             #line hidden
             #line 64 "C:\DOTNETNEWFINAL\COE\studentmod_commom_selection_process.aspx"
-            ((System.Web.UI.WebControls.Label)(__ctrl)).ID = "lblAdmFeeTotal";
+            __ctrl.ID = "lblAdmFeeTotal";
             
             #line default
             #line hidden
             #line 64 "C:\DOTNETNEWFINAL\COE\studentmod_commom_selection_process.aspx"
-            ((System.Web.UI.WebControls.Label)(__ctrl)).DataBinding += new System.EventHandler(this.__DataBinding__control87);
+            __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control87);
             
             #line default
             #line hidden
@@ -1800,12 +1800,12 @@ namespace ASP {
             #line default
             #line hidden
             #line 1 "C:\DOTNETNEWFINAL\COE\studentmod_commom_selection_process.aspx"
-            ((System.Web.UI.HtmlControls.HtmlGenericControl)(__ctrl)).ID = "divstuddt";
+            __ctrl.ID = "divstuddt";
             
             #line default
             #line hidden
             #line 1 "C:\DOTNETNEWFINAL\COE\studentmod_commom_selection_process.aspx"
-            ((System.Web.UI.HtmlControls.HtmlGenericControl)(__ctrl)).Visible = false;
+            __ctrl.Visible = false;
             
             #line default
             #line hidden

@@ -16,7 +16,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.Panel();
             Panel5 = @__ctrl;
             @__ctrl.TemplateControl = this;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "Panel5";
             @__ctrl.CssClass = "cpBody";
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(980, System.Web.UI.WebControls.UnitType.Pixel);
@@ -180,7 +180,7 @@ namespace ASP {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
             Label17 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "Label17";
             @__ctrl.Text = "Student Details";
             @__ctrl.Font.Bold = true;
@@ -195,7 +195,7 @@ namespace ASP {
             System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Button();
             Button5 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "Button5";
             @__ctrl.Text = "X";
             @__ctrl.ForeColor = System.Drawing.Color.Black;
@@ -214,7 +214,7 @@ namespace ASP {
             System.Web.UI.WebControls.Button @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Button();
             Button6 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "Button6";
             @__ctrl.Visible = false;
             @__ctrl.Font.Bold = true;
@@ -232,7 +232,7 @@ namespace ASP {
             System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.CheckBox();
             cbpersonal = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "cbpersonal";
             @__ctrl.Text = "Personal Details";
             @__ctrl.AutoPostBack = true;
@@ -247,7 +247,7 @@ namespace ASP {
             System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.CheckBox();
             cbDegreeUpdate = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "cbDegreeUpdate";
             @__ctrl.Text = "Update Degree Details";
             @__ctrl.AutoPostBack = true;
