@@ -190,8 +190,11 @@ namespace ASP {
             control.BorderStyle = BorderStyle.Solid;
             control.BorderWidth = Unit.Pixel(1);
             IAttributeAccessor attributes = spread;
+            // AutoPostBack is set as a markup attribute string, not a typed property. The Style
+            // value places the grid 260px from the top.
             attributes.SetAttribute("AutoPostBack", "true");
             attributes.SetAttribute("Style", "top: 260px;");
+            // The grid starts hidden. It must be made visible before any results show.
             control.Visible = false;
             spread.Sheets.Add(sheet);
             spread.ButtonCommand += command;

@@ -113,27 +113,8 @@ namespace ASP
 
         private FarPoint.Web.Spread.FpSpread __BuildControlFpSpread4()
         {
-            FarPoint.Web.Spread.FpSpread spread = new FarPoint.Web.Spread.FpSpread();
-            // The field is assigned before the grid is configured, so page code and this method
-            // refer to the same instance.
-            FpSpread4 = spread;
-            spread.TemplateControl = this;
-            spread.ApplyStyleSheetSkin(this);
-            spread.ID = "FpSpread4";
-            spread.BorderColor = Color.Black;
-            spread.BorderStyle = BorderStyle.Solid;
-            spread.BorderWidth = Unit.Pixel(1);
-            IAttributeAccessor attributes = spread;
-            // AutoPostBack is set as a markup attribute string, not a typed property. The Style
-            // value places the grid 260px from the top.
-            attributes.SetAttribute("AutoPostBack", "true");
-            attributes.SetAttribute("Style", "top: 260px;");
-            // The grid starts hidden, and so does its tab panel. Both must be made visible before
-            // any results show.
-            spread.Visible = false;
-            spread.Sheets.Add(BuildEnrollmentSheet());
-            spread.ButtonCommand += new FarPoint.Web.Spread.SpreadCommandEventHandler(FpSpread4_command);
-            return spread;
+            FpSpread4 = BuildSpread("FpSpread4", BuildEnrollmentSheet(), FpSpread4_command);
+            return FpSpread4;
         }
 
         private void BuildEnrollmentTabContent(Control container)
